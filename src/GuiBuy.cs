@@ -77,7 +77,7 @@ public class GuiBuy : MonoBehaviour
 	private void OnBillingResult(string result)
 	{
 		Time.timeScale = 1f;
-		Debug.Log("BillingResult=" + result.ToString());
+		Debug.Log("BillingResult=" + result);
 		string[] array = result.Split(new char[]
 		{
 			'|'
