@@ -78,10 +78,7 @@ public class GuiBuy : MonoBehaviour
 	{
 		Time.timeScale = 1f;
 		Debug.Log("BillingResult=" + result);
-		string[] array = result.Split(new char[]
-		{
-			'|'
-		});
+		string[] array = result.Split('|');
 		if ("3" == array[1])
 		{
 			CmBillingAndroid.Instance.ExitWithUI();
